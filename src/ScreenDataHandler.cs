@@ -1531,7 +1531,7 @@ namespace ScreenCallouts
       }
       catch (System.Exception ex)
       {
-        FillMessageObject("rtclmcfprmmbalprcp : PreProcess1()", "ILBO0011", ex.Message);
+        FillMessageObject("rtclmcfprmmbalprcp : PreProcess2()", "ILBO0012", ex.Message);
         throw new System.Exception(ex.Message, ex);
       }
     }
@@ -1544,7 +1544,7 @@ namespace ScreenCallouts
       }
       catch (System.Exception ex)
       {
-        FillMessageObject("rtclmcfprmmbalprcp : PreProcess1()", "ILBO0011", ex.Message);
+        FillMessageObject("rtclmcfprmmbalprcp : PreProcess2()", "ILBO0012", ex.Message);
         throw new System.Exception(ex.Message, ex);
       }
     }
@@ -1642,7 +1642,7 @@ namespace ScreenCallouts
       }
       catch (System.Exception ex)
       {
-        FillMessageObject("rtclmcfprmmbalprcp : PreProcess1()", "ILBO0011", ex.Message);
+        FillMessageObject("rtclmcfprmmbalprcp : PreProcess3()", "ILBO0013", ex.Message);
         throw new System.Exception(ex.Message, ex);
       }
     }
@@ -1655,7 +1655,7 @@ namespace ScreenCallouts
       }
       catch (System.Exception ex)
       {
-        FillMessageObject("rtclmcfprmmbalprcp : PreProcess1()", "ILBO0011", ex.Message);
+        FillMessageObject("rtclmcfprmmbalprcp : PreProcess3()", "ILBO0013", ex.Message);
         throw new System.Exception(ex.Message, ex);
       }
     }
